@@ -9,11 +9,11 @@ namespace Hot.JALVEDOR.CCTwo.AssetData
 {
     public class AssetData_Hero_Hot
     {
-        public static bool LoadHeroData(AssetData_Hero _thasdis, string filename, bool bXml)
+        public static bool LoadHeroData(AssetData_Hero _this, string filename, bool bXml)
         {
             #region Load Hero Attribute file
             // A fresh table replaces any earlier one, so reloading drops previously loaded heroes.
-            _thasdis.AssetData_Hero_m_vData_hot = new Dictionary<int, AssetData_Hero.HeroData>();
+            _this.AssetData_Hero_m_vData_hot = new Dictionary<int, AssetData_Hero.HeroData>();
             XmlDocument xmlDocument = new XmlDocument();
             // No resolver, so external DTDs or entities are never fetched while parsing.
             xmlDocument.XmlResolver = null;
@@ -31,8 +31,8 @@ namespace Hot.JALVEDOR.CCTwo.AssetData
                     heroData.BaseId = Convert.ToInt32(xmlElement.GetAttribute("Hero_ID"));
                     heroData.modelID = XmlHelper.ReadIntegerAttribute(xmlElement, "ModID");
                     // On a duplicate Hero_ID the first entry is kept and later ones are ignored.
-                    if (!_thasdis.AssetData_Hero_m_vData_hot.ContainsKey(heroData.BaseId))
-                        _thasdis.AssetData_Hero_m_vData_hot.Add(heroData.BaseId, heroData);
+                    if (!_this.AssetData_Hero_m_vData_hot.ContainsKey(heroData.BaseId))
+                        _this.AssetData_Hero_m_vData_hot.Add(heroData.BaseId, heroData);
                 }
             }
             #endregion
