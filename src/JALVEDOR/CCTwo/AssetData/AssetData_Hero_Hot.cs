@@ -1,6 +1,5 @@
 using JALVEDOR.CCTwo.AssetData;
 using JALVEDOR.CCTwo.Core;
-using JALVEDOR.CCTwo.Data;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,10 +1,6 @@
 using System;
 using System.Xml;
 
-namespace JALVEDOR.CCTwo.Data
-{
-}
-
 namespace JALVEDOR.CCTwo.Core
 {
     public static class XmlHelper
